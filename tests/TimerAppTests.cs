@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Reflection;
 using TimerApp.Properties;
 using Xunit;
@@ -35,6 +37,16 @@ namespace TimerApp.Tests
             Assert.NotEmpty(asm.GetCustomAttribute<AssemblyDescriptionAttribute>().Description);
             Assert.NotEmpty(asm.GetCustomAttribute<AssemblyCompanyAttribute>().Company);
             Assert.NotEmpty(asm.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright);
+        }
+
+        // MainWindow.Timer_Tick plays Sound + ".mp3" from beside the program.
+        [Fact]
+        public void DefaultBellSoundStandsBesideTheProgram()
+        {
+            // The folder of the tests' own copy of TimerApp.exe.
+            var file = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Settings.Default.Sound + ".mp3"));
+            Assert.True(file.Exists, file.FullName);
+            Assert.True(file.Length > 0);
         }
     }
 }
