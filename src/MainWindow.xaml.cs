@@ -83,10 +83,10 @@ namespace TimerApp {
 
         private void Information_Click(object sender, RoutedEventArgs e) {
             // オブジェクトを作成
-            InformationWindow hInfoWindow = new InformationWindow();
+            InformationWindow informationWindow = new InformationWindow();
 
             // 表示
-            hInfoWindow.ShowDialog();
+            informationWindow.ShowDialog();
         }
 
         protected override void OnClosed(EventArgs e
