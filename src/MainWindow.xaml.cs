@@ -89,9 +89,7 @@ namespace TimerApp {
             informationWindow.ShowDialog();
         }
 
-        protected override void OnClosed(EventArgs e
-
-        ) {
+        protected override void OnClosed(EventArgs e) {
             base.OnClosed(e);
             // ウィンドウが閉じられた時点の位置を保存
             TimerApp.Properties.Settings.Default.Left = Left;
