@@ -21,9 +21,8 @@ namespace TimerApp {
             // nothing selected.
             FontFamilyComboBox.SelectedValue = TimerApp.Properties.Settings.Default.FontFamily;
 
-            double fontSize = TimerApp.Properties.Settings.Default.FontSize;
             // The box is editable, so a saved size missing from the list still shows.
-            FontSizeComboBox.Text = fontSize.ToString();
+            FontSizeComboBox.Text = TimerApp.Properties.Settings.Default.FontSize.ToString();
 
             SoundComboBox.ItemsSource =  new ObservableCollection<SoundOption>
             {
